@@ -44,8 +44,6 @@ public class loadPlace : MonoBehaviour {
 				controllerGui.mirrorsT.gameObject.SetActive(false);
 				unloadCam.SetActive(true);
 				tankBack.SetActive(true);
-				// Not cleared by finishAll, so later unloads skip the camera switch and only
-				// replay the handle animation.
 				setCamSettings=true;
 			}
 
@@ -67,6 +65,7 @@ public class loadPlace : MonoBehaviour {
 		controllerGui.mirrorsT.gameObject.SetActive(false);
 		vehicleHandler.stopForLoading=false;
 		parkingScript.isLoaded=true;
+		setCamSettings=false;
 	}
 
 }

@@ -28,7 +28,11 @@ public class LoadPlaceTests {
 			place.OnTriggerEnter(marker);
 		place.finishAll();
 		Assert.False(place.trailer.GetComponent<Rigidbody>().isKinematic);
+		Assert.False(place.vehicleHandler.stopForLoading);
 		Assert.True(place.controllerGui.mainCamera.gameObject.activeSelf);
 		Assert.True(place.parkingScript.isLoaded);
+		place.OnTriggerExit(marker);
+		place.OnTriggerEnter(marker);
+		Assert.True(place.unloadCam.activeSelf);
 	}
 }
